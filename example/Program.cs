@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DKK.TDO;
 
 namespace DKK.TDO.Example
 {
